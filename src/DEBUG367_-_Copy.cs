@@ -187,4 +187,87 @@ namespace DEBUG367
         public byte[] mBuffer;
     }
 
+    /// <summary>
+    /// The card's I/O registers, reached through the base address that CH367mGetIoBaseAddr
+    /// gives; the program uses it only as a pointer type.
+    /// </summary>
+    public struct CH367_IO_REG
+    {
+    }
+
+    public struct FunctionOrStatus
+    {
+    }
+
+    public struct Address
+    {
+    }
+
+    /// <summary>
+    /// The functions of the card's library CH367DLL.DLL that the program calls.
+    /// </summary>
+    public unsafe class CH367DLL
+    {
+        public delegate void mPCH367_INT_ROUTINE();
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern IntPtr CH367mOpenDevice(UInt32 iIndex, bool iEnableMemory, bool iEnableInterrupt, byte iInterruptMode);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern void CH367mCloseDevice(UInt32 iIndex);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern UInt32 CH367GetVersion();
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern UInt32 CH367GetDrvVersion();
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mGetIntLine(UInt32 iIndex, ref UInt32 oIntLine);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mGetIoBaseAddr(UInt32 iIndex, out CH367_IO_REG* oIoBaseAddr);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mGetIoBaseAddr(UInt32 iIndex, out IntPtr oIoBaseAddr);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mSetIntRoutine(UInt32 iIndex, mPCH367_INT_ROUTINE iIntRoutine);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mReadIoByte(UInt32 iIndex, byte* iAddr, ref byte oByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mReadIoWord(UInt32 iIndex, byte* iAddr, ref UInt16 oWord);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mReadIoDword(UInt32 iIndex, byte* iAddr, ref UInt32 oDword);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mWriteIoByte(UInt32 iIndex, byte* iAddr, byte iByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mWriteIoWord(UInt32 iIndex, byte* iAddr, UInt16 iWord);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mWriteIoDword(UInt32 iIndex, byte* iAddr, UInt32 iDword);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mReadConfig(UInt32 iIndex, IntPtr iOffset, ref byte oByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mWriteConfig(UInt32 iIndex, IntPtr iOffset, byte iByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mReadI2C(UInt32 iIndex, byte iDevice, byte iAddr, ref byte oByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367mWriteI2C(UInt32 iIndex, byte iDevice, byte iAddr, byte iByte);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367SetStream(UInt32 iIndex, UInt32 iMode);
+
+        [DllImport("CH367DLL.DLL")]
+        public static extern bool CH367StreamSPI(UInt32 iIndex, UInt32 iWriteLength, byte[] iWriteBuffer, ref UInt32 oReadLength, byte[] oReadBuffer);
+    }
 }
