@@ -27,18 +27,16 @@ namespace DEBUG367
 			//长度
 			String dTextLen = textBox_I2CLEN.Text;
 			UInt16 dLen = mForm.mCharToVar(Encoding.Default.GetBytes(dTextLen), (uint)dTextLen.Length, 0).sVar;
-			StringBuilder dText = new StringBuilder();
-			Byte dData = 0;
-			for (UInt16 i = 0; i < dLen; i++)
+			Byte[] dData = new Byte[dLen];
+			for (int i = 0; i < dLen; i++)
 			{
-				if (!CH367DLL.CH367mReadI2C(mForm.mIndex, (byte)Form1.EWSR, (byte)(dAddr + i), ref dData))
+				if (!CH367DLL.CH367mReadI2C(mForm.mIndex, (byte)Form1.EWSR, (byte)(dAddr + i), ref dData[i]))
 				{
 					MessageBox.Show("读数据失败!", "提示");
 					return;
 				}
-				dText.Append(dData.ToString("X2")).Append(' ');
 			}
-			textBox_I2CDATA.Text = dText.ToString().TrimEnd();
+			textBox_I2CDATA.Text = BitConverter.ToString(dData).Replace('-', ' ');
 		}
 
 		private void button_I2CWRITE_Click(object sender, EventArgs e)

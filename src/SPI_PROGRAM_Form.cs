@@ -59,19 +59,14 @@ namespace DEBUG367
 			String dTextLen = textBox_SPILEN.Text;
 			UInt32 iReadLength = mForm.mCharToVar(Encoding.Default.GetBytes(dTextLen), (uint)dTextLen.Length, 0).sVar;
 			byte[] dData = new byte[iReadLength];
-			mForm.mem_set(dData, 0xFF, iReadLength);
+			mForm.mem_set(dData, 0xFF, iReadLength);//没有读到的字节为FF
 			byte[] dCommand = { Form1.READ, (byte)(dAddr >> 16), (byte)(dAddr >> 8), (byte)dAddr };
 			if (!CH367DLL.CH367StreamSPI(mForm.mIndex, 4, dCommand, ref iReadLength, dData))
 			{
 				MessageBox.Show("读数据失败!", "提示");
 				return;
 			}
-			StringBuilder dText = new StringBuilder();
-			for (int i = 0; i < dData.Length; i++)
-			{
-				dText.Append(dData[i].ToString("X2")).Append(' ');
-			}
-			textBox_SPIDATA.Text = dText.ToString().TrimEnd();
+			textBox_SPIDATA.Text = BitConverter.ToString(dData).Replace('-', ' ');
 		}
 
 		private void button_SPIERASE_Click(object sender, EventArgs e)

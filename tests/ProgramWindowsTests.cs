@@ -4,12 +4,17 @@ namespace DEBUG367.Tests
 {
 	public class ProgramWindowsTests : Ui
 	{
+		T OpenWindow<T>(string button) where T : System.Windows.Forms.Form
+		{
+			OpenDevice();
+			Click(Main, button);
+			return Opened<T>();
+		}
+
 		[Fact]
 		public void I2cBytesWrittenReadBackHereAndThroughTheMainWindow()
 		{
-			OpenDevice();
-			Click(Main, "button_I2C_PROGRAM");
-			I2C_PROGRAM_Form window = Opened<I2C_PROGRAM_Form>();
+			I2C_PROGRAM_Form window = OpenWindow<I2C_PROGRAM_Form>("button_I2C_PROGRAM");
 			Type(window, "textBox_I2CADDR", "20");
 			Type(window, "textBox_I2CDATA", "01 A5\r\n7");
 			Assert.Equal(new[] { "写数据成功!" }, Click(window, "button_I2CWRITE"));
@@ -26,25 +31,16 @@ namespace DEBUG367.Tests
 		[Fact]
 		public void I2cWindowWantsAnAddress()
 		{
-			OpenDevice();
-			Click(Main, "button_I2C_PROGRAM");
-			I2C_PROGRAM_Form window = Opened<I2C_PROGRAM_Form>();
+			I2C_PROGRAM_Form window = OpenWindow<I2C_PROGRAM_Form>("button_I2C_PROGRAM");
 			Assert.Equal(new[] { "请输入地址!" }, Click(window, "button_I2CREAD"));
 			Type(window, "textBox_I2CDATA", "01");
 			Assert.Equal(new[] { "请输入地址和数据!" }, Click(window, "button_I2CWRITE"));
 		}
 
-		SPI_PROGRAM_Form OpenFlash()
-		{
-			OpenDevice();
-			Click(Main, "button_SPI");
-			return Opened<SPI_PROGRAM_Form>();
-		}
-
 		[Fact]
 		public void FlashBytesWrittenAfterEraseReadBack()
 		{
-			SPI_PROGRAM_Form window = OpenFlash();
+			SPI_PROGRAM_Form window = OpenWindow<SPI_PROGRAM_Form>("button_SPI");
 			Assert.Equal(new[] { "擦除成功!" }, Click(window, "button_SPIERASE"));
 			Type(window, "textBox_SPIADDR", "012345");
 			Type(window, "textBox_SPIDATA", "3C A5");
@@ -58,7 +54,7 @@ namespace DEBUG367.Tests
 		[Fact]
 		public void FlashWindowWantsAnAddressAndData()
 		{
-			SPI_PROGRAM_Form window = OpenFlash();
+			SPI_PROGRAM_Form window = OpenWindow<SPI_PROGRAM_Form>("button_SPI");
 			Assert.Equal(new[] { "请输入地址!" }, Click(window, "button_SPIREAD"));
 			Type(window, "textBox_SPIADDR", "10");
 			Assert.Equal(new[] { "请输入地址和数据!" }, Click(window, "button_SPIWRITE"));
