@@ -567,13 +567,13 @@ namespace DEBUG367
 			//	"A"~"F"返回10~15"a"~"f"返回10~15 其它返回255
 			//大于9的情况
 			byte oBcd;
-			// Maps one ASCII hex digit to its value: '0'..'9' give 0..9, 'A'.. and 'a'.. give 10
-			// upward; anything else gives 255.
+			// Maps one ASCII hex digit to its value: '0'..'9' give 0..9, 'A'..'F' and 'a'..'f' give
+			// 10..15; anything else gives 255.
 			if ((iChar >= 0x30) && (iChar <= 0x39))
 				oBcd = Convert.ToByte(iChar - 0x30);
-			else if ((iChar >= 0x41) && (iChar <= 0x5a))
+			else if ((iChar >= 0x41) && (iChar <= 0x46))
 				oBcd = Convert.ToByte(iChar - 0x41 + 10);
-			else if ((iChar >= 0x61) && (iChar <= 0x7a))
+			else if ((iChar >= 0x61) && (iChar <= 0x66))
 				oBcd = Convert.ToByte(iChar - 0x61 + 10);
 			else
 				oBcd = 255;
