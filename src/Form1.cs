@@ -203,17 +203,19 @@ namespace DEBUG367
 
 		/// <summary>
 		/// Called through the library when the device interrupts, which may be off the UI thread;
-		/// the text box update relies on cross-thread checks being off in Form1_Load.
+		/// it keeps its own port byte apart from the button's cbyte, and shows the count through
+		/// the UI thread.
 		/// </summary>
 		public void InterruptEvent()
 		{
 			unsafe
 			{
+				byte iByte = 0;
 				mCount++;
 				//测试功能，将A15设置为输出引脚,然后设置为高
-				CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + 0xF1), ref cbyte);
-				CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + 0xF1), cbyte |=(0x80));
-				textBox_IRQ.Text = mCount.ToString("D");
+				CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + 0xF1), ref iByte);
+				CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + 0xF1), iByte |=(0x80));
+				textBox_IRQ.BeginInvoke(new MethodInvoker(delegate { textBox_IRQ.Text = mCount.ToString("D"); }));
 			}
 			
 		}
