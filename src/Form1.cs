@@ -38,8 +38,8 @@ namespace DEBUG367
 		private uint mCount = 0;
 		byte cbyte = 0;
 	
-		unsafe CH367_IO_REG *p1;	
-		unsafe byte *b1;
+		unsafe CH367_IO_REG *mIoReg;	
+		unsafe byte *mIoBase;
 		CH367DLL.mPCH367_INT_ROUTINE INT_ROUTINE;
 		#endregion
 
@@ -139,7 +139,7 @@ namespace DEBUG367
 					mShowDevVer();
 					AddrRefresh();
 					// Registered only after the base address is known, since InterruptEvent uses
-					// b1.
+					// mIoBase.
 					CH367DLL.CH367mSetIntRoutine(mIndex, INT_ROUTINE);
 					button_IO.Enabled = true;
 					button_CONBYTE.Enabled = true;
@@ -184,14 +184,14 @@ namespace DEBUG367
 					MessageBox.Show("获得中断号失败!", "提示");
 					textBox_INTLINE.Text = "";
 				}
-				if (CH367DLL.CH367mGetIoBaseAddr(mIndex, out  p1))
+				if (CH367DLL.CH367mGetIoBaseAddr(mIndex, out  mIoReg))
 				{
-					// p1 is kept as a byte pointer so offsets in bytes can be added to it.
-					b1 = (byte *)p1;
-					IntPtr dPorta=IntPtr.Zero;
+					// mIoReg is kept as a byte pointer so offsets in bytes can be added to it.
+					mIoBase = (byte *)mIoReg;
+					IntPtr dBaseAddr=IntPtr.Zero;
 					// Called again with an IntPtr only to display the same base address as hex.
-					CH367DLL.CH367mGetIoBaseAddr(mIndex,out dPorta);
-					textBox_BASEADDR.Text = dPorta.ToString("X4");
+					CH367DLL.CH367mGetIoBaseAddr(mIndex,out dBaseAddr);
+					textBox_BASEADDR.Text = dBaseAddr.ToString("X4");
 				}
 				else
 				{
@@ -213,8 +213,8 @@ namespace DEBUG367
 				byte iByte = 0;
 				mCount++;
 				//测试功能，将A15设置为输出引脚,然后设置为高
-				CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + 0xF1), ref iByte);
-				CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + 0xF1), iByte |=(0x80));
+				CH367DLL.CH367mReadIoByte(mIndex, mIoBase + 0xF1, ref iByte);
+				CH367DLL.CH367mWriteIoByte(mIndex, mIoBase + 0xF1, iByte |=(0x80));
 				textBox_IRQ.BeginInvoke(new MethodInvoker(delegate { textBox_IRQ.Text = mCount.ToString("D"); }));
 			}
 			
@@ -259,9 +259,9 @@ namespace DEBUG367
 						//读数据
 						if (radioButton_OFF.Checked)//偏移地址
 						{
-							// In offset mode the address is added to the base pointer b1 set by
+							// In offset mode the address is added to the base pointer mIoBase set by
 							// AddrRefresh, so AddrRefresh must have succeeded first.
-							if (CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + dAddr), ref dData))
+							if (CH367DLL.CH367mReadIoByte(mIndex, mIoBase + dAddr, ref dData))
 							{
 								textBox_IODATA.Text = dData.ToString("X2");
 							}
@@ -312,7 +312,7 @@ namespace DEBUG367
 						{
 							if (radioButton_OFF.Checked)//偏移地址
 							{
-								if (CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + dAddr), dData))
+								if (CH367DLL.CH367mWriteIoByte(mIndex, mIoBase + dAddr, dData))
 								{
 									MessageBox.Show("写数据成功!", "提示");
 								}
@@ -358,7 +358,7 @@ namespace DEBUG367
 							//读数据
 							if (radioButton_OFF.Checked)//偏移地址
 							{
-								if (CH367DLL.CH367mReadIoWord(mIndex, (byte*)(b1 + dAddr), ref dData))
+								if (CH367DLL.CH367mReadIoWord(mIndex, mIoBase + dAddr, ref dData))
 								{
 									// Bytes are shown low byte first: a read of 0x1234 displays
 									// "3412".
@@ -412,7 +412,7 @@ namespace DEBUG367
 							
 								if (radioButton_OFF.Checked)//偏移地址
 								{
-									if (CH367DLL.CH367mWriteIoWord(mIndex, (byte*)(b1 + dAddr), dData))
+									if (CH367DLL.CH367mWriteIoWord(mIndex, mIoBase + dAddr, dData))
 									{
 										MessageBox.Show("写数据成功!", "提示");
 									}
@@ -464,7 +464,7 @@ namespace DEBUG367
 							//读数据
 							if (radioButton_OFF.Checked)//偏移地址
 							{
-								if (CH367DLL.CH367mReadIoDword(mIndex, (byte*)(b1 + dAddr), ref dData))
+								if (CH367DLL.CH367mReadIoDword(mIndex, mIoBase + dAddr, ref dData))
 								{
 									// Shown low byte first: 0x12345678 displays "78563412".
 									textBox_IODATA.Text = ((dData & 0xff)).ToString("X2") + ((dData>>8) & 0xff).ToString("X2")
@@ -517,7 +517,7 @@ namespace DEBUG367
 							
 								if (radioButton_OFF.Checked)//偏移地址
 								{
-									if (CH367DLL.CH367mWriteIoDword(mIndex, (byte*)(b1 + dAddr), dData))
+									if (CH367DLL.CH367mWriteIoDword(mIndex, mIoBase + dAddr, dData))
 									{
 										MessageBox.Show("写数据成功!", "提示");
 									}
@@ -866,11 +866,11 @@ namespace DEBUG367
 			{
 				MessageBox.Show("请确保INT#与A15连接,否则将不会产生中断", "提示");
 				//测试功能，先将A15设置为输出引脚,然后设置为高
-				CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + 0xF1), ref cbyte);
-				CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + 0xF1), cbyte |= (0x80));
+				CH367DLL.CH367mReadIoByte(mIndex, mIoBase + 0xF1, ref cbyte);
+				CH367DLL.CH367mWriteIoByte(mIndex, mIoBase + 0xF1, cbyte |= (0x80));
 				//然后设置为低
-				CH367DLL.CH367mReadIoByte(mIndex, (byte*)(b1 + 0xF1), ref cbyte);
-				CH367DLL.CH367mWriteIoByte(mIndex, (byte*)(b1 + 0xF1), cbyte &= (0x7f));
+				CH367DLL.CH367mReadIoByte(mIndex, mIoBase + 0xF1, ref cbyte);
+				CH367DLL.CH367mWriteIoByte(mIndex, mIoBase + 0xF1, cbyte &= (0x7f));
 			}
 			else
 			{
@@ -931,14 +931,14 @@ namespace DEBUG367
 
 		private void button_SPI_Click(object sender, EventArgs e)
 		{
-			byte[] RMDI1=new byte[4];
+			byte[] dDeviceId=new byte[4];
 			if (flag_open)
 			{
-				read_manufacturer_device_id(RMDI1);
+				read_manufacturer_device_id(dDeviceId);
 				// The SPI program window opens only when all four returned bytes match these
 				// values.
-				if ((RMDI1[0]==0xbf)&&(RMDI1[1]==0x48)
-				&&(RMDI1[2]==0xbf)&&(RMDI1[3]==0x48))
+				if ((dDeviceId[0]==0xbf)&&(dDeviceId[1]==0x48)
+				&&(dDeviceId[2]==0xbf)&&(dDeviceId[3]==0x48))
 				{
 					SPI_PROGRAM_Form Myform = new SPI_PROGRAM_Form(this);
 					Myform.Show();
