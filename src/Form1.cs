@@ -32,6 +32,7 @@ namespace DEBUG367
 		public const int BE = 0xD8;
 		public const int CE = 0xC7;
 		public const int RMDI = 0x90;
+		public const int EEPROM_DEVICE = 0x50;//I2C EEPROM的器件地址
 		#region
 		private bool flag_open = false;
 		public uint mIndex = 0;
@@ -795,8 +796,7 @@ namespace DEBUG367
 			{
 				if (dTextAddLen > 0)//有地址和数据
 				{
-					// EWSR is passed as the second argument to both I2C read and write.
-					if (CH367DLL.CH367mReadI2C(mIndex, (byte)EWSR, dAddr, ref dData))
+					if (CH367DLL.CH367mReadI2C(mIndex, EEPROM_DEVICE, dAddr, ref dData))
 					{
 						textBox_I2CDATA.Text = dData.ToString("X2");
 					}
@@ -827,7 +827,7 @@ namespace DEBUG367
 					dData = varData.cVar;
 					if ((dTextAddLen > 0) && (dTextDataLen > 0)) //有地址和数据
 					{
-						if (CH367DLL.CH367mWriteI2C(mIndex, (byte)EWSR, dAddr, dData))
+						if (CH367DLL.CH367mWriteI2C(mIndex, EEPROM_DEVICE, dAddr, dData))
 						{
 							MessageBox.Show("写数据成功!", "提示");
 						}

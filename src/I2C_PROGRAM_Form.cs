@@ -30,7 +30,7 @@ namespace DEBUG367
 			Byte[] dData = new Byte[dLen];
 			for (int i = 0; i < dLen; i++)
 			{
-				if (!CH367DLL.CH367mReadI2C(mForm.mIndex, (byte)Form1.EWSR, (byte)(dAddr + i), ref dData[i]))
+				if (!CH367DLL.CH367mReadI2C(mForm.mIndex, Form1.EEPROM_DEVICE, (byte)(dAddr + i), ref dData[i]))
 				{
 					MessageBox.Show("读数据失败!", "提示");
 					return;
@@ -49,7 +49,7 @@ namespace DEBUG367
 				for (int i = 0; i < dTextData.Length; i++)
 				{
 					Byte dData = mForm.mCharToVar(Encoding.Default.GetBytes(dTextData[i]), (uint)dTextData[i].Length, 3).cVar;
-					if (!CH367DLL.CH367mWriteI2C(mForm.mIndex, (byte)Form1.EWSR, (byte)(dAddr + i), dData))
+					if (!CH367DLL.CH367mWriteI2C(mForm.mIndex, Form1.EEPROM_DEVICE, (byte)(dAddr + i), dData))
 					{
 						MessageBox.Show("写数据失败!", "提示");
 						return;
