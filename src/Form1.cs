@@ -72,7 +72,7 @@ namespace DEBUG367
 			radioButton_OFF.Checked = true;
 			radioButton_CONBYTEREAD.Checked = true;
 			radioButton_I2CREAD.Checked = true;
-			radioButton_SPI3.Checked = true; ;
+			radioButton_SPI3.Checked = true;
 			radioButton_SPI_31.Checked = true;
 
 			button_IO.Enabled = false;
@@ -159,16 +159,12 @@ namespace DEBUG367
 
 		public void mShowDllVer()
 		{
-			UInt32 dVer=0;
-			dVer = CH367DLL.CH367GetVersion();
-			textBox_DLLVER.Text = dVer.ToString("X");
+			textBox_DLLVER.Text = CH367DLL.CH367GetVersion().ToString("X");
 		}
 
 		public void mShowDevVer()
 		{
-			UInt32 dVer = 0;
-			dVer = CH367DLL.CH367GetDrvVersion();
-			textBox_DEVVER.Text = dVer.ToString("X");
+			textBox_DEVVER.Text = CH367DLL.CH367GetDrvVersion().ToString("X");
 		}
 
 		public void AddrRefresh()
@@ -189,7 +185,7 @@ namespace DEBUG367
 				{
 					// mIoReg is kept as a byte pointer so offsets in bytes can be added to it.
 					mIoBase = (byte *)mIoReg;
-					IntPtr dBaseAddr=IntPtr.Zero;
+					IntPtr dBaseAddr;
 					// Called again with an IntPtr only to display the same base address as hex.
 					CH367DLL.CH367mGetIoBaseAddr(mIndex,out dBaseAddr);
 					textBox_BASEADDR.Text = dBaseAddr.ToString("X4");
@@ -236,17 +232,15 @@ namespace DEBUG367
 
 		unsafe public void mIOReadWrite()
 		{
-			mVAR_TYPE varAdd = new mVAR_TYPE();
 			UInt16  dAddr = 0;
 			//起始地址
 			String dTextAdd = textBox_IOADDR.Text;///要转化的字符串 
 			UInt32 dTextAddLen = (uint)dTextAdd.Length;
 			// Each char must be one byte so buffer indices match char positions for mCharToVar.
 			Byte[] buffer = System.Text.Encoding.Default.GetBytes(dTextAdd);///要转化的字符串转化为byte[] 
-			varAdd = mCharToVar(buffer, dTextAddLen, 0);
 			// The address is taken as 16 bits, so at most four hex digits, matching the text box
 			// MaxLength.
-			dAddr = varAdd.sVar;
+			dAddr = mCharToVar(buffer, dTextAddLen, 0).sVar;
 
 			//数据格式
 			if (radioButton_IOBYTE.Checked)//byte 模式
@@ -301,14 +295,12 @@ namespace DEBUG367
 					{
 						//注意写入时是在字符串前面位数补零
 						UInt32 dTextDataLen = 0;
-						mVAR_TYPE varData = new mVAR_TYPE();
 						String dTextData = textBox_IODATA.Text;///要转化的字符串
 						Byte[] buffer2 = System.Text.Encoding.Default.GetBytes(dTextData);///要转化的字符串转化为byte[] 
 						dTextDataLen =(uint)dTextData.Length;
 						// sFlag 3 packs two digits into the byte; a single digit goes through the
 						// one-char branch instead.
-						varData = mCharToVar(buffer2, dTextDataLen, 3);
-						Byte dData = varData.cVar;
+						Byte dData = mCharToVar(buffer2, dTextDataLen, 3).cVar;
 						if ((dTextAddLen > 0) && ( dTextDataLen> 0))//有地址和数据
 						{
 							if (radioButton_OFF.Checked)//偏移地址
@@ -404,11 +396,9 @@ namespace DEBUG367
 							//注意写入时是在字符串前面位数补零
 							if ((dTextAddLen > 0) && (dDataLen > 0))//有地址和数据
 							{
-								mVAR_TYPE varData = new mVAR_TYPE();
 								// The typed text is parsed most-significant first, so written text
 								// and displayed read-back are in opposite byte order.
-								varData =mCharToVar(buffer2, dDataLen, 0);
-								UInt16 dData = varData.sVar;
+								UInt16 dData = mCharToVar(buffer2, dDataLen, 0).sVar;
 
 							
 								if (radioButton_OFF.Checked)//偏移地址
@@ -511,9 +501,7 @@ namespace DEBUG367
 							//注意写入时是在字符串前面位数补零
 							if ((dTextAddLen > 0) && (dDataLen > 0))//有地址和数据
 							{
-								mVAR_TYPE varData = new mVAR_TYPE();
-								varData =mCharToVar(buffer2, dDataLen, 1);
-								UInt32 dData = varData.lVar;
+								UInt32 dData = mCharToVar(buffer2, dDataLen, 1).lVar;
 
 							
 								if (radioButton_OFF.Checked)//偏移地址
@@ -701,13 +689,11 @@ namespace DEBUG367
 			UInt16  dAddr=0;
 			Byte dData = 0;
 			UInt32 dTextAddLen = 0;
-			mVAR_TYPE varAdd = new mVAR_TYPE();
 			//起始地址
 			String dTextAdd = textBox_CONBYTEADDR.Text;///要转化的字符串 
 			Byte[] buffer = System.Text.Encoding.Default.GetBytes(dTextAdd);///要转化的字符串转化为byte[] 
 			dTextAddLen = (uint)dTextAdd.Length;
-			varAdd = mCharToVar(buffer, dTextAddLen, 0);
-			dAddr = varAdd.sVar;
+			dAddr = mCharToVar(buffer, dTextAddLen, 0).sVar;
 			
 			
 			if (radioButton_CONBYTEREAD.Checked)//读
@@ -737,12 +723,10 @@ namespace DEBUG367
 				{
 					//注意写入时是在字符串前面位数补零
 					UInt32 dTextDataLen = 0;
-					mVAR_TYPE varData = new mVAR_TYPE();
 					String dTextData = textBox_CONBYTEDATA.Text;///要转化的字符串
 					Byte[] buffer2 = System.Text.Encoding.Default.GetBytes(dTextData);///要转化的字符串转化为byte[] 
 					dTextDataLen = (uint)dTextData.Length;
-					varData = mCharToVar(buffer2, dTextDataLen, 3);
-					dData = varData.cVar;
+					dData = mCharToVar(buffer2, dTextDataLen, 3).cVar;
 					if ((dTextAddLen> 0)&& (dTextDataLen>0)) //有地址和数据
 					{
 						if (CH367DLL.CH367mWriteConfig(mIndex, (IntPtr)dAddr, dData))
@@ -783,15 +767,12 @@ namespace DEBUG367
 			UInt16 dTextAddLen;
 			Byte dAddr=0;
 			Byte dData = 0;
-			mVAR_TYPE varAdd = new mVAR_TYPE();
 			//起始地址
 			String dTextAdd = textBox_I2CADDR.Text;///要转化的字符串 
 			Byte[] buffer1 = System.Text.Encoding.Default.GetBytes(dTextAdd);///要转化的字符串转化为byte[] 
 			dTextAddLen =(ushort)dTextAdd.Length;
 			// The unit address is packed from two digits into one byte.
-			varAdd = mCharToVar(buffer1, dTextAddLen, 3);
-			dAddr = varAdd.cVar;
-			mVAR_TYPE varData = new mVAR_TYPE();
+			dAddr = mCharToVar(buffer1, dTextAddLen, 3).cVar;
 			if (radioButton_I2CREAD.Checked)//读
 			{
 				if (dTextAddLen > 0)//有地址和数据
@@ -823,8 +804,7 @@ namespace DEBUG367
 					dTextDataLen =(uint)dTextData.Length;
 					// Parsed as a 16-bit value, then cVar keeps only its low byte: "1A2" writes
 					// 0xA2.
-					varData = mCharToVar(buffer2, dTextDataLen, 0);
-					dData = varData.cVar;
+					dData = mCharToVar(buffer2, dTextDataLen, 0).cVar;
 					if ((dTextAddLen > 0) && (dTextDataLen > 0)) //有地址和数据
 					{
 						if (CH367DLL.CH367mWriteI2C(mIndex, EEPROM_DEVICE, dAddr, dData))
