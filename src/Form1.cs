@@ -575,80 +575,80 @@ namespace DEBUG367
 		public unsafe mVAR_TYPE mCharToVar(byte[] sChar, UInt32 sLen, UInt32 sFlag)
 		{
 			uint i = 0;
-			mVAR_TYPE iVar =new mVAR_TYPE ();
+			mVAR_TYPE oVar =new mVAR_TYPE ();
 			if (sLen != 0)
 			{
 				if (sLen > 1)
 				{
 					if (sFlag == 1)
 					{
-						iVar.lVar = 0;
+						oVar.lVar = 0;
 						for (i = 0; i < sLen; i++)
 						{
 							// Digits beyond the field width shift out: nine digits in lVar keep
 							// only the last eight.
-							iVar.lVar = (iVar.lVar << 4);
-							iVar.lVar |= mCharToBcd(sChar[i]);
+							oVar.lVar = (oVar.lVar << 4);
+							oVar.lVar |= mCharToBcd(sChar[i]);
 						}
 						
 					}
 					else if (sFlag == 0)
 					{
-						iVar.sVar = 0;
+						oVar.sVar = 0;
 						for (i = 0; i < sLen; i++)
 						{
 							// The ushort cast truncates, so only the last four digits survive in
 							// sVar.
-							iVar.sVar = (ushort)(iVar.sVar << 4);
-							iVar.sVar |= mCharToBcd(sChar[i]);
+							oVar.sVar = (ushort)(oVar.sVar << 4);
+							oVar.sVar |= mCharToBcd(sChar[i]);
 						}
 					}
 					else if (sFlag == 2)
 					{
-						iVar.iVar = 0;
+						oVar.iVar = 0;
 						for (i = 0; i < sLen; i++)
 						{
-							iVar.iVar = (iVar.iVar << 4);
-							iVar.iVar |= mCharToBcd(sChar[i]);
+							oVar.iVar = (oVar.iVar << 4);
+							oVar.iVar |= mCharToBcd(sChar[i]);
 						}
 					}
 					else if (sFlag == 3)
 					{
-						iVar.cVar = 0;
+						oVar.cVar = 0;
 						// Packs exactly two digits into one byte, "3C" gives 0x3C; extra chars are
 						// ignored.
-						iVar.cVar =(byte) ((mCharToBcd(sChar[0]) << 4) | mCharToBcd(sChar[1]));
+						oVar.cVar =(byte) ((mCharToBcd(sChar[0]) << 4) | mCharToBcd(sChar[1]));
 					}
 				}
 				else
 				{	
 					// A single digit is stored through every view so any field read later sees the
 					// same value.
-					iVar.lVar = mCharToBcd(sChar[0]);
-					iVar.sVar = mCharToBcd(sChar[0]);
-					iVar.iVar = mCharToBcd(sChar[0]);
-					iVar.cVar = mCharToBcd(sChar[0]);
+					oVar.lVar = mCharToBcd(sChar[0]);
+					oVar.sVar = mCharToBcd(sChar[0]);
+					oVar.iVar = mCharToBcd(sChar[0]);
+					oVar.cVar = mCharToBcd(sChar[0]);
 				}
 			}
 			else
 			{
-				iVar.iVar = 0;
-				iVar.lVar = 0;
-				iVar.sVar = 0;
-				iVar.cVar = 0;
+				oVar.iVar = 0;
+				oVar.lVar = 0;
+				oVar.sVar = 0;
+				oVar.cVar = 0;
 			}
-			return iVar;
+			return oVar;
 		}
 
 		/// <summary>
 		/// Alignment check on the low 16 bits: dFlag 4 requires an even address, dFlag 8 a multiple
 		/// of 4. 0x0E passes 4 but fails 8. Any other dFlag returns false.
 		/// </summary>
-		public bool mCheckWord(IntPtr mWord,int dFlag)
+		public bool mCheckWord(IntPtr iAddr,int dFlag)
 		{
 			if (dFlag == 4)
 			{
-				if (((ushort)(int)mWord) % 2 == 0)
+				if (((ushort)(int)iAddr) % 2 == 0)
 				{
 					return true;
 				}
@@ -659,7 +659,7 @@ namespace DEBUG367
 			}
 			else if (dFlag == 8)
 			{
-				if (((ushort)(int)mWord) % 4 == 0)
+				if (((ushort)(int)iAddr) % 4 == 0)
 				{
 					return true;
 				}
@@ -994,14 +994,14 @@ namespace DEBUG367
 			CH367DLL.CH367mCloseDevice(mIndex);
 		}
 
-		public void mem_set(byte[] dst, UInt32 i, UInt32 len)
+		public void mem_set(byte[] dst, UInt32 iValue, UInt32 len)
 		{
 			UInt32 j;
-			// Does nothing when len exceeds the array; only the low 8 bits of i are stored.
+			// Does nothing when len exceeds the array; only the low 8 bits of iValue are stored.
 			if (dst.Length < len)return;
 			for (j = 0;j < len;j++)
 			{
-				dst[j] = (byte)i;
+				dst[j] = (byte)iValue;
 			}
 		}
 
